@@ -23,8 +23,17 @@ namespace BelneLia.TorroRex.Localization.Tests
             }
         }
 
+        [Fact]
+        public void FileNotExistMessageNamesTheFileOnTwoLines()
+        {
+            Assert.Equal(
+                "File 'plant.csv' does not exists. \nPlease make sure the file exists in the specified folder.",
+                string.Format(VALVARIAShellResource.Message_FileNotExist, "plant.csv"));
+        }
+
         [Theory]
         [InlineData(typeof(MessageBoxResource))]
+        [InlineData(typeof(VALVARIAShellResource))]
         public void EveryStringPropertyHasAValue(Type resourceClass)
         {
             var missing = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
