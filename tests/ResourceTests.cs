@@ -31,9 +31,16 @@ namespace BelneLia.TorroRex.Localization.Tests
                 string.Format(VALVARIAShellResource.Message_FileNotExist, "plant.csv"));
         }
 
+        [Fact]
+        public void AdvancedSettingTitleReadsAsDocumented()
+        {
+            Assert.Equal("Advanced Settings", VALVARIABasicScreensResource.AdvancedSettingTilte);
+        }
+
         [Theory]
         [InlineData(typeof(MessageBoxResource))]
         [InlineData(typeof(VALVARIAShellResource))]
+        [InlineData(typeof(VALVARIABasicScreensResource))]
         public void EveryStringPropertyHasAValue(Type resourceClass)
         {
             var missing = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
