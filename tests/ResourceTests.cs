@@ -37,10 +37,19 @@ namespace BelneLia.TorroRex.Localization.Tests
             Assert.Equal("Advanced Settings", VALVARIABasicScreensResource.AdvancedSettingTilte);
         }
 
+        [Fact]
+        public void ChartTitleIsA32PixelBitmap()
+        {
+            var chartTitle = VALVARIAPlotResource.ChartTitle_32;
+            Assert.Equal(32, chartTitle.Width);
+            Assert.Equal(32, chartTitle.Height);
+        }
+
         [Theory]
         [InlineData(typeof(MessageBoxResource))]
         [InlineData(typeof(VALVARIAShellResource))]
         [InlineData(typeof(VALVARIABasicScreensResource))]
+        [InlineData(typeof(VALVARIAPlotResource))]
         public void EveryStringPropertyHasAValue(Type resourceClass)
         {
             var missing = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
