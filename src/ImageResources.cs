@@ -85,11 +85,9 @@ namespace BelneLia.TorroRex.Localization
         /// </summary>
         public static ImageSource AssayNavYellow
         {
-            // Loads the same file as AssayNavPane, so this state and the plain assay node show the
-            // same icon.
             get
             {
-                return GetImageSource("Characterized-16.ico");
+                return GetImageSource("NavPaneAssayYellowDrop16.ico");
             }
         }
 
@@ -591,11 +589,14 @@ namespace BelneLia.TorroRex.Localization
             imageUri.Append(";component/Resources/Icons/");
             imageUri.Append(imageFileName);
 
-            // Every call creates a new BitmapImage and keeps nothing between calls, so each
-            // property read returns a separate instance, and two reads never compare equal by
-            // reference.
-            return new BitmapImage(
-                new Uri(imageUri.ToString(), UriKind.RelativeOrAbsolute));
+            ImageSource imageSource;
+            if (!_imageSources.TryGetValue(imageFileName, out imageSource))
+            {
+                imageSource = new BitmapImage(
+                    new Uri(imageUri.ToString(), UriKind.RelativeOrAbsolute));
+                _imageSources[imageFileName] = imageSource;
+            }
+            return imageSource;
         }
         #endregion
     }
