@@ -583,15 +583,15 @@ namespace BelneLia.TorroRex.Localization
 
         private static ImageSource GetImageSource(string imageFileName)
         {
-            var imageUri = new StringBuilder();
-            imageUri.Append("pack://application:,,,/");
-            imageUri.Append(typeof(ImageResources).Assembly.FullName);
-            imageUri.Append(";component/Resources/Icons/");
-            imageUri.Append(imageFileName);
-
             ImageSource imageSource;
             if (!_imageSources.TryGetValue(imageFileName, out imageSource))
             {
+                var imageUri = new StringBuilder();
+                imageUri.Append("pack://application:,,,/");
+                imageUri.Append(typeof(ImageResources).Assembly.FullName);
+                imageUri.Append(";component/Resources/Icons/");
+                imageUri.Append(imageFileName);
+
                 imageSource = new BitmapImage(
                     new Uri(imageUri.ToString(), UriKind.RelativeOrAbsolute));
                 _imageSources[imageFileName] = imageSource;
